@@ -262,7 +262,7 @@ namespace TransferenciasForm.Forms
                     return;
                 }
 
-                var frmMovimientos = new frmMovimientos((Transferencias)gridHistorial.CurrentRow.DataBoundItem);
+                using var frmMovimientos = new frmMovimientos((Transferencias)gridHistorial.CurrentRow.DataBoundItem);
                 // The list is hidden while the modal details window is open. ShowDialog blocks, so
                 // it reappears only after that window closes.
                 Hide();
